@@ -6,6 +6,17 @@ namespace CssInCs
     {
         public readonly partial struct EmptyCells : IProperty
         {
+            readonly int _index;
+            readonly PropertySkip _value0;
+            readonly string _value1;
+            EmptyCells(int index, PropertySkip value0 = default, string value1 = null)
+            {
+                _index = index;
+                _value0 = value0;
+                _value1 = value1;
+            }
+            public static implicit operator EmptyCells(PropertySkip t) => new EmptyCells(0, value0: t);
+            public static implicit operator EmptyCells(string t) => new EmptyCells(1, value1: t);
             public string GetValue()
             {
                 // Same dispatch as the sibling property structs: the arm chosen by _index picks
@@ -966,6 +977,16 @@ namespace CssInCs
             /// "bold";` stores index 1.
             /// </summary>
             public static implicit operator FontWeight(int t) => new FontWeight(2, value2: t);
+            public string GetValue()
+            {
+                return _index switch
+                {
+                    0 => Functions.FormatValue(_value0),
+                    1 => Functions.FormatValue(_value1),
+                    2 => Functions.FormatValue(_value2),
+                    _ => throw new InvalidOperationException("Unexpected index.")
+                };
+            }
         }
     }
 }

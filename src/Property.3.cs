@@ -4,6 +4,26 @@ public readonly partial struct Property
 {
 	public readonly partial struct MarginBottom : IProperty
 	{
+		private readonly int _index;
+
+		private readonly PropertySkip _value0;
+		private readonly string? _value1;
+		private readonly int _value2;
+
+		private MarginBottom(int index, PropertySkip value0 = default, string? value1 = null, int value2 = 0)
+		{
+			this._index = index;
+			this._value0 = value0;
+			this._value1 = value1;
+			this._value2 = value2;
+		}
+
+		public static implicit operator MarginBottom(PropertySkip t) => new(0, value0: t);
+
+		public static implicit operator MarginBottom(string t) => new(1, value1: t);
+
+		public static implicit operator MarginBottom(int t) => new(2, value2: t);
+
 		/// <summary>
 		/// The switch arm is chosen by the tag set at construction, so only the field that matches
 		/// that tag is read. The other fields hold their defaults and are never formatted.

@@ -7,6 +7,21 @@ namespace CssInCs
 
         public readonly partial struct TransitionDuration : IProperty
         {
+            private readonly int _index;
+            private readonly string _value1;
+            private readonly PropertySkip _value0;
+
+            private TransitionDuration(int index, PropertySkip value0 = default, string value1 = default)
+            {
+                this._index = index;
+                this._value0 = value0;
+                this._value1 = value1;
+            }
+
+            public static implicit operator TransitionDuration(PropertySkip t) => new TransitionDuration(0, t);
+
+            public static implicit operator TransitionDuration(string t) => new TransitionDuration(1, value1: t);
+
             /// <summary>
             /// Follows the same index contract as the sibling structs. Index 0 formats the skip
             /// marker and index 1 formats the text, with anything else throwing.

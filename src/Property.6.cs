@@ -6,6 +6,21 @@ public readonly partial struct Property
 {
     public readonly partial struct MsOverflowStyle: IProperty
     {
+        private readonly int _index;
+        private readonly PropertySkip _value0;
+
+        private readonly string _value1 = default!;
+
+
+        private MsOverflowStyle(int index, PropertySkip value0 = default, string value1 = default!)
+        {
+            _index = index;
+            _value0 = value0;
+            _value1 = value1;
+        }
+
+
+        public static implicit operator MsOverflowStyle(PropertySkip t) => new MsOverflowStyle(0, t);
         /// <summary>
         /// A string becomes tag 1, so GetValue renders the text branch. The skip field is left at
         /// its default and is never read for this tag.
@@ -1114,5 +1129,25 @@ public readonly partial struct Property
         private readonly PropertySkip _value0;
 
         private readonly string _value1 = default!;
+
+
+        private WebkitBorderBeforeStyle(int index, PropertySkip value0 = default, string value1 = default!)
+        {
+            _index = index;
+            _value0 = value0;
+            _value1 = value1;
+        }
+
+
+        public static implicit operator WebkitBorderBeforeStyle(PropertySkip t) => new WebkitBorderBeforeStyle(0, t);
+        public static implicit operator WebkitBorderBeforeStyle(string t) => new WebkitBorderBeforeStyle(1, default, t);
+
+
+        public string GetValue() => _index switch
+        {
+            0 => (Functions.FormatValue(_value0)),
+            1 => (Functions.FormatValue(_value1)!),
+            _ => throw new InvalidOperationException("Unexpected index.")
+        };
     }
 }

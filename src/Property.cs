@@ -10,6 +10,10 @@ public readonly partial struct Property {
 		/// are never read, so the struct acts as a small tagged union.
 		/// </summary>
 		private BorderImageOutset(int index, PropertySkip value0 = default, string value1 = default, int value2 = default) => (_index, _value0, _value1, _value2) = (index, value0, value1, value2);
+		private readonly int _index;
+		private readonly PropertySkip _value0;
+		private readonly string _value1;
+		private readonly int _value2;
 		/// <summary>
 		/// Index 0 must stay the skip form. A default instance of this struct has index 0, so it
 		/// formats its default skip value instead of throwing.
@@ -615,5 +619,17 @@ public readonly partial struct Property {
 		private readonly PropertySkip _value0;
 		private readonly string _value1;
 		private readonly int _value2;
+		private BorderStartStartRadius(int index, PropertySkip value0 = default, string value1 = default, int value2 = default) => (_index, _value0, _value1, _value2) = (index, value0, value1, value2);
+		public static implicit operator BorderStartStartRadius(PropertySkip t) => new BorderStartStartRadius(0, t);
+		public static implicit operator BorderStartStartRadius(string t) => new BorderStartStartRadius(1, value1: t);
+		public static implicit operator BorderStartStartRadius(int t) => new BorderStartStartRadius(2, value2: t);
+		public string GetValue() {
+			return _index switch {
+				0x00 => Functions.FormatValue(_value0),
+				0x01 => Functions.FormatValue(_value1),
+				0x02 => Functions.FormatValue(_value2),
+				_ => throw new InvalidOperationException("Unexpected index.")
+			};
+		}
 	}
 }

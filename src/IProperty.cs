@@ -1,0 +1,5 @@
+namespace CssInCs;
+
+public interface IProperty {
+	string GetValue();
+}

@@ -1,0 +1,72 @@
+using System.Globalization;
+using Xunit;
+
+namespace CssInCs.Tests;
+
+public class PropertyTests {
+	[Fact]
+	public void TextComesBackAsGiven() {
+		Property.OutlineColor c = " Red ";
+		Property.FontFamily empty = "";
+		Assert.Equal(" Red ", c.GetValue());
+		Assert.Equal("", empty.GetValue());
+	}
+
+	[Fact]
+	public void WholeNumberGetsPxButZeroStaysBare() {
+		Property.Width w = 240;
+		Property.Width zero = 0;
+		Property.Width negative = -4;
+		Assert.Equal("240px", w.GetValue());
+		Assert.Equal("0", zero.GetValue());
+		Assert.Equal("-4px", negative.GetValue());
+	}
+
+	[Fact]
+	public void OpacityWritesInvariantFractionUnderCommaCulture() {
+		var culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+		try {
+			Property.Opacity half = 0.5f;
+			Property.Opacity one = 1;
+			Assert.Equal("0.5", half.GetValue());
+			Assert.Equal("1", one.GetValue());
+		} finally {
+			CultureInfo.CurrentCulture = culture;
+		}
+	}
+
+	[Fact]
+	public void SkipMarkerAndUnsetValueWriteNothing() {
+		Property.Translate skipped = new PropertySkip();
+		Assert.Equal("", skipped.GetValue());
+		Assert.Equal("", default(Property.Translate).GetValue());
+	}
+
+	[Fact]
+	public void PropertiesHeldAsIPropertyGiveTheirOwnText() {
+		IProperty[] properties = [(Property.Width)12, (Property.Opacity)0.25f, (Property.Visibility)"hidden", (Property.MarginTop)new PropertySkip()];
+		Assert.Equal(["12px", "0.25", "hidden", ""], properties.Select(p => p.GetValue()));
+	}
+
+	[Fact]
+	public void CompletedStructsFormatEveryForm() {
+		Property.BorderImageOutset outset = 3;
+		Property.BorderStartStartRadius radius = 8;
+		Property.FontWeight weight = 700;
+		Property.MarginBottom margin = 0;
+		Assert.Equal(
+			["3px", "x", "", "8px", "y", "", "700px", "bold", "", "0", "auto", "",
+				"show", "", "2s", "", "none", "", "solid", ""],
+			new IProperty[] {
+				outset, (Property.BorderImageOutset)"x", (Property.BorderImageOutset)new PropertySkip(),
+				radius, (Property.BorderStartStartRadius)"y", (Property.BorderStartStartRadius)new PropertySkip(),
+				weight, (Property.FontWeight)"bold", (Property.FontWeight)new PropertySkip(),
+				margin, (Property.MarginBottom)"auto", (Property.MarginBottom)new PropertySkip(),
+				(Property.EmptyCells)"show", (Property.EmptyCells)new PropertySkip(),
+				(Property.TransitionDuration)"2s", (Property.TransitionDuration)new PropertySkip(),
+				(Property.MsOverflowStyle)"none", (Property.MsOverflowStyle)new PropertySkip(),
+				(Property.WebkitBorderBeforeStyle)"solid", (Property.WebkitBorderBeforeStyle)new PropertySkip(),
+			}.Select(p => p.GetValue()));
+	}
+}
