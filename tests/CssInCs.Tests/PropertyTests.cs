@@ -51,18 +51,14 @@ public class PropertyTests {
 
 	[Fact]
 	public void CompletedStructsFormatEveryForm() {
-		Property.BorderImageOutset outset = 3;
-		Property.BorderStartStartRadius radius = 8;
-		Property.FontWeight weight = 700;
-		Property.MarginBottom margin = 0;
 		Assert.Equal(
 			["3px", "x", "", "8px", "y", "", "700px", "bold", "", "0", "auto", "",
 				"show", "", "2s", "", "none", "", "solid", ""],
 			new IProperty[] {
-				outset, (Property.BorderImageOutset)"x", (Property.BorderImageOutset)new PropertySkip(),
-				radius, (Property.BorderStartStartRadius)"y", (Property.BorderStartStartRadius)new PropertySkip(),
-				weight, (Property.FontWeight)"bold", (Property.FontWeight)new PropertySkip(),
-				margin, (Property.MarginBottom)"auto", (Property.MarginBottom)new PropertySkip(),
+				(Property.BorderImageOutset)3, (Property.BorderImageOutset)"x", (Property.BorderImageOutset)new PropertySkip(),
+				(Property.BorderStartStartRadius)8, (Property.BorderStartStartRadius)"y", (Property.BorderStartStartRadius)new PropertySkip(),
+				(Property.FontWeight)700, (Property.FontWeight)"bold", (Property.FontWeight)new PropertySkip(),
+				(Property.MarginBottom)0, (Property.MarginBottom)"auto", (Property.MarginBottom)new PropertySkip(),
 				(Property.EmptyCells)"show", (Property.EmptyCells)new PropertySkip(),
 				(Property.TransitionDuration)"2s", (Property.TransitionDuration)new PropertySkip(),
 				(Property.MsOverflowStyle)"none", (Property.MsOverflowStyle)new PropertySkip(),
