@@ -1,5 +1,3 @@
-using System.Collections.Immutable;
-
 namespace CssInCs;
 
 public readonly partial struct Property
